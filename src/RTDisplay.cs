@@ -14,7 +14,7 @@ namespace nXtStudio
             {
                 // Starts with no native view attached; the pointer stays null until other code
                 // assigns one.
-                this.m_pView = (CArView*)0;
+                this.m_pView = null;
                 flag = true;
             }
             finally
