@@ -9,19 +9,19 @@ namespace nXtStudio
 
         public unsafe RTDisplay()
         {
-            bool flag = false;
+            bool constructed = false;
             try
             {
                 // Starts with no native view attached; the pointer stays null until other code
                 // assigns one.
                 this.m_pView = null;
-                flag = true;
+                constructed = true;
             }
             finally
             {
                 // Reached only if the constructor body threw, so the partly built control is
                 // disposed at once.
-                if (!flag)
+                if (!constructed)
                 {
                     base.Dispose(true);
                 }
